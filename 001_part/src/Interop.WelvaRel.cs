@@ -43,6 +43,56 @@ namespace WelvaRel
 	[System.Runtime.InteropServices.ComImport]
 	public class ZenlanoCalibrationClass : IZenlanoCalibration, ZenlanoCalibration, _IZenlanoCalibrationEvents_Event
 	{
+		// Properties
+		[System.Runtime.InteropServices.DispId(1)]
+		public virtual extern double Angle
+		{
+			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall), System.Runtime.InteropServices.DispId(1)]
+			get;
+			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall), System.Runtime.InteropServices.DispId(1)]
+			set;
+		}
+		[System.Runtime.InteropServices.DispId(2)]
+		public virtual extern double MoveX
+		{
+			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall), System.Runtime.InteropServices.DispId(2)]
+			get;
+			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall), System.Runtime.InteropServices.DispId(2)]
+			set;
+		}
+		[System.Runtime.InteropServices.DispId(3)]
+		public virtual extern double MoveY
+		{
+			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall), System.Runtime.InteropServices.DispId(3)]
+			get;
+			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall), System.Runtime.InteropServices.DispId(3)]
+			set;
+		}
+		[System.Runtime.InteropServices.DispId(4)]
+		public virtual extern double ScaleX
+		{
+			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall), System.Runtime.InteropServices.DispId(4)]
+			get;
+			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall), System.Runtime.InteropServices.DispId(4)]
+			set;
+		}
+		[System.Runtime.InteropServices.DispId(5)]
+		public virtual extern double ScaleY
+		{
+			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall), System.Runtime.InteropServices.DispId(5)]
+			get;
+			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall), System.Runtime.InteropServices.DispId(5)]
+			set;
+		}
+		[System.Runtime.InteropServices.DispId(6)]
+		public virtual extern COORDINATE_TYPE CoordinateType
+		{
+			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall), System.Runtime.InteropServices.DispId(6)]
+			get;
+			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall), System.Runtime.InteropServices.DispId(6)]
+			set;
+		}
+
 		// Methods
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall), System.Runtime.InteropServices.DispId(-552)]
 		public virtual extern void AboutBox();
@@ -63,6 +113,54 @@ namespace WelvaRel
 	[System.Runtime.InteropServices.Guid("900A071B-651E-4156-9A09-CFE14CE179A0"), System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable), System.Runtime.InteropServices.ComImport]
 	public interface IZenlanoCalibration
 	{
+		[System.Runtime.InteropServices.DispId(1)]
+		double Angle
+		{
+			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall), System.Runtime.InteropServices.DispId(1)]
+			get;
+			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall), System.Runtime.InteropServices.DispId(1)]
+			set;
+		}
+		[System.Runtime.InteropServices.DispId(2)]
+		double MoveX
+		{
+			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall), System.Runtime.InteropServices.DispId(2)]
+			get;
+			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall), System.Runtime.InteropServices.DispId(2)]
+			set;
+		}
+		[System.Runtime.InteropServices.DispId(3)]
+		double MoveY
+		{
+			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall), System.Runtime.InteropServices.DispId(3)]
+			get;
+			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall), System.Runtime.InteropServices.DispId(3)]
+			set;
+		}
+		[System.Runtime.InteropServices.DispId(4)]
+		double ScaleX
+		{
+			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall), System.Runtime.InteropServices.DispId(4)]
+			get;
+			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall), System.Runtime.InteropServices.DispId(4)]
+			set;
+		}
+		[System.Runtime.InteropServices.DispId(5)]
+		double ScaleY
+		{
+			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall), System.Runtime.InteropServices.DispId(5)]
+			get;
+			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall), System.Runtime.InteropServices.DispId(5)]
+			set;
+		}
+		[System.Runtime.InteropServices.DispId(6)]
+		COORDINATE_TYPE CoordinateType
+		{
+			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall), System.Runtime.InteropServices.DispId(6)]
+			get;
+			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall), System.Runtime.InteropServices.DispId(6)]
+			set;
+		}
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall), System.Runtime.InteropServices.DispId(-552)]
 		void AboutBox();
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall), System.Runtime.InteropServices.DispId(11)]
@@ -126,7 +224,7 @@ namespace WelvaRel
 
 		public void Dispose()
 		{
-			this.Finalize();
+			this.Cleanup();
 			GC.SuppressFinalize(this);
 		}
 	}
@@ -180,8 +278,101 @@ namespace WelvaRel
 
 		public void Dispose()
 		{
-			this.Finalize();
+			this.Cleanup();
 			GC.SuppressFinalize(this);
 		}
+	}
+}
+namespace WelvaRel
+{
+	[System.Runtime.InteropServices.Guid("DAADCD31-5FA3-4F1F-BD7F-6A081C84D85B"), System.Runtime.InteropServices.InterfaceType(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch), System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable), System.Runtime.InteropServices.ComImport]
+	public interface _IZenlanoCalibrationEvents
+	{
+	}
+}
+namespace WelvaRel
+{
+	[System.Runtime.InteropServices.ComEventInterface(typeof(_IZenlanoCalibrationEvents), typeof(_IZenlanoCalibrationEvents_EventProvider)), System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden), System.Runtime.InteropServices.ComVisible(false)]
+	public interface _IZenlanoCalibrationEvents_Event
+	{
+	}
+}
+namespace WelvaRel
+{
+	using System;
+	using System.Runtime.InteropServices;
+
+	internal sealed partial class _IZenlanoCalibrationEvents_EventProvider
+	{
+		~_IZenlanoCalibrationEvents_EventProvider()
+		{
+			this.Cleanup();
+		}
+
+		private void Cleanup()
+		{
+			lock (this)
+			{
+				if (this.m_ConnectionPoint != null)
+				{
+					foreach (_IZenlanoCalibrationEvents_SinkHelper helper in this.m_aEventSinkHelpers)
+					{
+						this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+					}
+					Marshal.ReleaseComObject(this.m_ConnectionPoint);
+					this.m_ConnectionPoint = null;
+				}
+			}
+		}
+	}
+}
+namespace WelvaRel
+{
+	[System.Runtime.InteropServices.Guid("3EC4D584-0EEA-4AA3-B4BF-B0C34DBA8ABD"), System.Runtime.InteropServices.InterfaceType(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch), System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable), System.Runtime.InteropServices.ComImport]
+	public interface _IZenlanoCalibrationPropEvents
+	{
+	}
+}
+namespace WelvaRel
+{
+	[System.Runtime.InteropServices.ComEventInterface(typeof(_IZenlanoCalibrationPropEvents), typeof(_IZenlanoCalibrationPropEvents_EventProvider)), System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden), System.Runtime.InteropServices.ComVisible(false)]
+	public interface _IZenlanoCalibrationPropEvents_Event
+	{
+	}
+}
+namespace WelvaRel
+{
+	using System;
+	using System.Runtime.InteropServices;
+
+	internal sealed partial class _IZenlanoCalibrationPropEvents_EventProvider
+	{
+		~_IZenlanoCalibrationPropEvents_EventProvider()
+		{
+			this.Cleanup();
+		}
+
+		private void Cleanup()
+		{
+			lock (this)
+			{
+				if (this.m_ConnectionPoint != null)
+				{
+					foreach (_IZenlanoCalibrationPropEvents_SinkHelper helper in this.m_aEventSinkHelpers)
+					{
+						this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+					}
+					Marshal.ReleaseComObject(this.m_ConnectionPoint);
+					this.m_ConnectionPoint = null;
+				}
+			}
+		}
+	}
+}
+namespace WelvaRel
+{
+	[System.Runtime.InteropServices.Guid("900A071B-651E-4156-9A09-CFE14CE179A0"), System.Runtime.InteropServices.CoClass(typeof(ZenlanoCalibrationClass)), System.Runtime.InteropServices.ComImport]
+	public interface ZenlanoCalibration : IZenlanoCalibration, _IZenlanoCalibrationEvents_Event
+	{
 	}
 }
