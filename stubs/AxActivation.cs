@@ -1,0 +1,20 @@
+// Stand-in for ActiveX activation: what AxHost does on Windows and Mono's AxHost does not.
+// It hands an AxHost its control object and lets the wrapper attach its interfaces and its sink.
+using System.Reflection;
+using System.Windows.Forms;
+
+namespace Stubs
+{
+    public static class AxActivation
+    {
+        public static void Activate(AxHost host, object ocx)
+        {
+            // Mono keeps the control object in AxHost's private field 'instance', which GetOcx() gives.
+            typeof(AxHost).GetField("instance", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(host, ocx);
+            foreach (string strMethod in new[] { "AttachInterfaces", "CreateSink" })
+            {
+                host.GetType().GetMethod(strMethod, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(host, null);
+            }
+        }
+    }
+}
