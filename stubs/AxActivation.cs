@@ -1,5 +1,7 @@
 // Stand-in for ActiveX activation: what AxHost does on Windows and Mono's AxHost does not.
-// It hands an AxHost its control object and lets the wrapper attach its interfaces and its sink.
+// It hands an AxHost its control object and lets the wrapper attach its interfaces. The wrapper's
+// CreateSink is not called: the control's event interface declares no events, and Mono has no COM
+// connection points (a ConnectionPointCookie's finalizer throws NotImplementedException and ends the process).
 using System.Reflection;
 using System.Windows.Forms;
 
@@ -11,10 +13,7 @@ namespace Stubs
         {
             // Mono keeps the control object in AxHost's private field 'instance', which GetOcx() gives.
             typeof(AxHost).GetField("instance", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(host, ocx);
-            foreach (string strMethod in new[] { "AttachInterfaces", "CreateSink" })
-            {
-                host.GetType().GetMethod(strMethod, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(host, null);
-            }
+            host.GetType().GetMethod("AttachInterfaces", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(host, null);
         }
     }
 }

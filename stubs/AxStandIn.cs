@@ -5,6 +5,8 @@ using System.ComponentModel;
 using System.Runtime.InteropServices;
 using System.Windows.Forms;
 
+[assembly: System.Runtime.CompilerServices.InternalsVisibleTo("Tests")]
+
 namespace Stubs
 {
     public class AxStandIn : Control, ISupportInitialize
