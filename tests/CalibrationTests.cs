@@ -92,6 +92,30 @@ namespace Tests
         }
 
         [Test]
+        public void PropertyPageEditsTheCalibrationAndAboutBoxNamesTheControl()
+        {
+            var calibration = Activated();
+            RyudoTests.Answering(calibration.ShowPropertyPage, form =>
+            {
+                RyudoTests.Type(form, "MoveX", "12.5");
+                RyudoTests.Type(form, "CoordinateType", "LEFT_HAND");
+                ((Button)form.AcceptButton).PerformClick();
+            });
+            Assert.AreEqual(12.5, calibration.MoveX);
+            Assert.AreEqual(COORDINATE_TYPE.LEFT_HAND, calibration.CoordinateType);
+            Assert.AreEqual(1.0, calibration.ScaleX);
+
+            RyudoTests.Answering(calibration.ShowPropertyPage, form =>
+            {
+                RyudoTests.Type(form, "MoveX", "99");
+                ((Button)form.CancelButton).PerformClick();
+            });
+            Assert.AreEqual(12.5, calibration.MoveX);
+
+            RyudoTests.Answering(calibration.AboutBox, RyudoTests.Message("ZenlanoCalibration Version 1.0"));
+        }
+
+        [Test]
         public void DrawAxisLeavesBothAxesInTheGivenOverlay()
         {
             var calibration = Activated();

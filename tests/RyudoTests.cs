@@ -54,7 +54,7 @@ namespace Tests
 
         // The answers run after the timer's tick, so that a dialog that an answer opens is answered too;
         // an answer that fails, or a dialog with no answer left, closes the dialog and fails the test.
-        static void Answering(Action call, params Action<Form>[] answers)
+        internal static void Answering(Action call, params Action<Form>[] answers)
         {
             var queue = new Queue<Action<Form>>(answers);
             Form answered = null;
@@ -69,7 +69,7 @@ namespace Tests
                         return;
                     }
                     answered = dialog;
-                    Action<Form> answer = queue.Count > 0 ? queue.Dequeue() : f => Assert.Fail("unexpected dialog " + f.Text + " " + f.GetType() + " " + (f.GetType().Name == "MessageBoxForm" ? Private<string>(f, "msgbox_text") : ""));
+                    Action<Form> answer = queue.Count > 0 ? queue.Dequeue() : f => Assert.Fail("unexpected dialog " + f.Text);
                     dialog.BeginInvoke((MethodInvoker)(() =>
                     {
                         try
@@ -105,7 +105,7 @@ namespace Tests
         }
 
         // Answers a message box, checking that its text holds the words.
-        static Action<Form> Message(string strWords)
+        internal static Action<Form> Message(string strWords)
         {
             return form =>
             {
@@ -114,7 +114,7 @@ namespace Tests
             };
         }
 
-        static T Private<T>(object target, string strName)
+        internal static T Private<T>(object target, string strName)
         {
             for (var type = target.GetType(); type != null; type = type.BaseType)
             {
@@ -127,7 +127,7 @@ namespace Tests
             throw new MissingFieldException(strName);
         }
 
-        static void Type(Form form, string strBox, string strText)
+        internal static void Type(Form form, string strBox, string strText)
         {
             form.Controls.Find(strBox, true)[0].Text = strText;
         }
@@ -204,6 +204,19 @@ namespace Tests
                 },
                 form => ((Button)form.CancelButton).PerformClick());
             Assert.AreEqual(DialogResult.Cancel, result);
+        }
+
+        [Test]
+        public void VideoConfFileIsSelected()
+        {
+            var select = new frmSelectvideoConfFile();
+            Answering(() => Assert.AreEqual(DialogResult.OK, select.ShowDialog()), form =>
+            {
+                Type(form, "txtVideoConfFilePath", "/tmp/camera.conf");
+                ((Button)form.AcceptButton).PerformClick();
+            });
+            Assert.AreEqual("/tmp/camera.conf", select.strVideoConfFilePath);
+            Assert.IsFalse(select.chkNotUseCamera.Checked);
         }
 
         [Test]
