@@ -1,5 +1,6 @@
 // Stand-in for the vendor's ROI control (FVXCOMROILib, wrapper AxFVXCOMROILib.AxZenlanoROI): a rectangle
-// that the user edits in a plain modal dialog showing the image with the rectangle.
+// that the user edits in a plain modal dialog showing the image with the rectangle. UsePoint is kept as set;
+// the dialog edits the rectangle only, as with UsePoint false, the one setting that Ryudo uses.
 using System;
 using System.Drawing;
 using AxFVXCOMIMAGELib;
