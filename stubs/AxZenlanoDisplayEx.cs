@@ -15,7 +15,6 @@ namespace AxFVXCOMDISPLAYEXLib
     {
         private readonly List<Tuple<int, Color, PointF[]>> m_Overlays = new List<Tuple<int, Color, PointF[]>>();
         private Bitmap m_Image;
-        private bool m_blnCreated;
 
         public AxZenlanoDisplayEx()
         {
@@ -27,7 +26,6 @@ namespace AxFVXCOMDISPLAYEXLib
 
         public void CreateDisplay()
         {
-            m_blnCreated = true;
             Invalidate();
         }
 
@@ -101,13 +99,9 @@ namespace AxFVXCOMDISPLAYEXLib
             Render(e.Graphics);
         }
 
-        /// <summary>Paints the image and the overlays, once the display is created.</summary>
+        /// <summary>Paints the image and the overlays.</summary>
         internal void Render(Graphics graphics)
         {
-            if (!m_blnCreated)
-            {
-                return;
-            }
             if (m_Image != null)
             {
                 graphics.DrawImageUnscaled(m_Image, 0, 0);
