@@ -60,7 +60,6 @@ namespace AxFVXCOMROILib
             using (var display = new AxFVXCOMDISPLAYEXLib.AxZenlanoDisplayEx())
             using (var graphics = Graphics.FromImage(bitmap))
             {
-                display.CreateDisplay();
                 display.DrawImage(image);
                 display.DrawData(0, m_Rectangle);
                 display.Render(graphics);
