@@ -227,6 +227,11 @@ namespace Tests
             Assert.AreEqual(new[] { 5, 3, 8 }, new[] { image.ImageWidth, image.ImageHeight, image.BitPerPixel });
             Assert.AreEqual(Flat(Gray), image.Data.Pixels);
 
+            // Cancel loads no earlier file again.
+            SetGray(new byte[1, 1]);
+            Click("btnLoadImage_Click", form => ((Button)form.CancelButton).PerformClick());
+            Assert.AreEqual(new byte[1], image.Data.Pixels);
+
             Click("btnLoadImage_Click", File("openFileDialog1", Bmp("colour.bmp", 24, Gray)), Message("8bitグレイの画像ではありません"));
             Assert.AreEqual(new[] { 512, 480, 8 }, new[] { image.ImageWidth, image.ImageHeight, image.BitPerPixel });
             Assert.AreEqual(FVXIMAGE_IMAGE_TYPE.FVXIMAGE_IMAGE_TYPE_GRAY, image.ImageType);
@@ -242,6 +247,7 @@ namespace Tests
             string strPath = Path.Combine(m_strDir, "saved.bmp");
             Click("btnSaveImage_Click", File("saveFileDialog1", strPath));
             SetGray(new byte[1, 1]);
+            Click("btnSaveImage_Click", form => ((Button)form.CancelButton).PerformClick());
             Click("btnLoadImage_Click", File("openFileDialog1", strPath));
             Assert.AreEqual(Flat(Gray), Field<AxZenlanoImage>("axZenlanoImageGray").Data.Pixels);
         }

@@ -40,8 +40,12 @@ namespace Example
             var form = new Form { Text = "DrawAxis", ClientSize = new Size(320, 240) };
             var display = new AxZenlanoDisplayEx { Dock = DockStyle.Fill };
             form.Controls.Add(display);
-            display.CreateDisplay();
-            calibration.DrawAxis(display.GetOcx(), 100);
+            // The display's control is there once the form is shown.
+            form.Shown += (sender, e) =>
+            {
+                display.CreateDisplay();
+                calibration.DrawAxis(display.GetOcx(), 100);
+            };
             Application.Run(form);
         }
     }

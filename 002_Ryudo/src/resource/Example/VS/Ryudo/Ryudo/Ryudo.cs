@@ -52,6 +52,9 @@ namespace Ryudo
                     m_strVideoConfFilePath = frmSelectvideoConfFile.strVideoConfFilePath;
                 }
 
+                //表示を作成(ビデオデバイスが使えない場合も画像ファイルを描画するため)
+                axZenlanoDisplayEx1.CreateDisplay();
+
                 if (!frmSelectvideoConfFile.chkNotUseCamera.Checked)
                 {              //通常使用のビデオデバイスをオープンしない場合false(デフォルトはfalse)
                     axZenlanoVideo1.VideoConfFile = m_strVideoConfFilePath;     //通常使用のビデオデバイスの設定ファイルをセット
@@ -88,8 +91,7 @@ namespace Ryudo
                     btnGrab.Enabled = true;
                 }
 
-                //表示を作成してグレイ画像を描画
-                axZenlanoDisplayEx1.CreateDisplay();
+                //グレイ画像を描画
                 axZenlanoDisplayEx1.DrawImage(axZenlanoImageGray.GetOcx());
             }
             else
@@ -133,10 +135,9 @@ namespace Ryudo
             openFileDialog1.InitialDirectory = m_strDirectory;
             openFileDialog1.Filter = "bitmap file(*.bmp)|*.bmp";
             openFileDialog1.DefaultExt = "*.bmp";
-            openFileDialog1.ShowDialog();
             int err = 0;
 
-            if (openFileDialog1.FileName.Length > 0)
+            if (openFileDialog1.ShowDialog() == DialogResult.OK && openFileDialog1.FileName.Length > 0)
             {
                 //画像ファイルの読込
                 axZenlanoFileAccess1.FilePath = openFileDialog1.FileName;
@@ -169,10 +170,9 @@ namespace Ryudo
             saveFileDialog1.InitialDirectory = m_strDirectory;
             saveFileDialog1.Filter = "bitmap file(*.bmp)|*.bmp";
             saveFileDialog1.DefaultExt = "*.bmp";
-            saveFileDialog1.ShowDialog();
             int err = 0;
 
-            if (saveFileDialog1.FileName.Length > 0)
+            if (saveFileDialog1.ShowDialog() == DialogResult.OK && saveFileDialog1.FileName.Length > 0)
             {
                 //画像ファイルの保存
                 axZenlanoFileAccess1.FilePath = saveFileDialog1.FileName;
