@@ -1,4 +1,3 @@
-using AxFVXCOMDISPLAYEXLib;
 namespace Ryudo
 {
     partial class frmMain

@@ -183,7 +183,7 @@ namespace Ryudo
                 catch (System.Exception)
                 {
                     axZenlanoFileAccess1.GetErrReport(ref err);  //保存失敗時エラー取得
-                    MessageBox.Show("保存に失敗しました。\u3000ErrCode=" + err);
+                    MessageBox.Show("保存に失敗しました。　ErrCode=" + err);
                 }
             }
         }
@@ -224,8 +224,6 @@ namespace Ryudo
         {
             txtResult.Clear();
             axZenlanoDisplayEx1.ClearOverlay();
-
-            axZenlanoImageGray.GetOcx();
         }
         //2値化ボタン
         private void btnApplyBinLevel_Click(object sender, EventArgs e)
@@ -304,10 +302,10 @@ namespace Ryudo
 
 
             //ラベリング順設定
-            RadioButton radioTemp = new RadioButton();
+            RadioButton radioTemp;
             foreach (Control crlRadio in this.groupBoxArrange.Controls)
             {
-                if (crlRadio.GetType() == radioTemp.GetType())
+                if (crlRadio.GetType() == typeof(RadioButton))
                 {
                     radioTemp = (RadioButton)crlRadio;
                     if (radioTemp.Checked)
@@ -381,7 +379,7 @@ namespace Ryudo
                 }
                 //結果をテキストボックスに表示
                 txtResult.Text = "処理時間 : " + dTime.ToString("0.00ms") + "\r\n検出個数 : " + iResultNum + "\r\n\r\n" +
-                                    "面積範囲\u3000\u3000\u3000\u3000\u3000\u3000個数\r\n";
+                                    "面積範囲　　　　　　個数\r\n";
 
                 for (j = 0; j < iDivNum; j++)
                 {
